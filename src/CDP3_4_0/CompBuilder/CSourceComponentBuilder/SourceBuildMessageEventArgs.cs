@@ -5,7 +5,7 @@ using PELTELOR.ElreVia.Core.Components;
 namespace PELTELOR.ElreVia.CSourceComponentBuilder
 {
 	/// <summary>
-	/// EventArgs for <see cref="ICSourceComponentBuilder.Build">Build</see> events.
+	/// EventArgs for <see cref="ICSourceComponentBuilder.ShowBuildMessage">ShowBuildMessage</see> events.
 	/// </summary>
 	[ReleasedClass]
     public class SourceBuildMessageEventArgs : EventArgs
